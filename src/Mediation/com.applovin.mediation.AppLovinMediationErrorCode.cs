@@ -173,7 +173,7 @@ namespace Com.Applovin.Mediation
         /// The numeric code that the Java constant carries. Compare codes by this number or by
         /// reference to the static properties, not by the C# property name.
         /// </summary>
-        public int ErrorCode {
+        public unsafe int ErrorCode {
             // Metadata.xml XPath method reference: path="/api/package[@name='com.applovin.mediation']/class[@name='AppLovinMediationErrorCode']/method[@name='getErrorCode' and count(parameter)=0]"
             [global::Android.Runtime.Register ("getErrorCode", "()I", "GetGetErrorCodeHandler")]
             get {

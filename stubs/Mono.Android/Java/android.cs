@@ -1,0 +1,11 @@
+// Stand-in for the Android framework's Java side (android.*) as it runs on the device: plain
+// classes under their Java names, used through the in-process JNI of Jni.cs.
+namespace android.content {
+
+	public class Context : java.lang.Object {}
+}
+
+namespace android.app {
+
+	public class Activity : android.content.Context {}
+}
