@@ -33,3 +33,24 @@ namespace com.applovin.sdk {
 		public void setAutoPreloadTypes (string value) => autoPreloadTypes = value;
 	}
 }
+
+namespace com.applovin.sdk {
+
+	public class AppLovinSdk : java.lang.Object {
+		readonly string sdkKey;
+
+		public AppLovinSdk (string sdkKey)
+		{
+			this.sdkKey = sdkKey;
+		}
+
+		public string getSdkKey () => sdkKey;
+
+		public override string toString () => "AppLovinSdk[sdkKey=" + sdkKey + "]";
+	}
+
+	public interface AppLovinMediationService {
+		java.util.Collection getAdapterInfo ();
+		com.applovin.mediation.AppLovinMediationAdapterStats getLastAdapterStats ();
+	}
+}

@@ -172,3 +172,102 @@ namespace Android.Runtime {
 		}
 	}
 }
+
+namespace Android.Runtime {
+
+	public class JavaDictionary<K, V> : Java.Lang.Object, IDictionary<K, V> {
+		public JavaDictionary (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		java.util.Map Map => (java.util.Map) Jni.ObjectOf (Handle);
+
+		Dictionary<K, V> Snapshot ()
+		{
+			var map = Map;
+			var copy = new Dictionary<K, V> ();
+			foreach (var key in map.keySet ().toArray ())
+				copy.Add ((K) JavaConvert.FromJava (key, typeof (K)), (V) JavaConvert.FromJava (map.get (key), typeof (V)));
+			return copy;
+		}
+
+		public V this [K key] {
+			get => TryGetValue (key, out var value) ? value : throw new KeyNotFoundException (key?.ToString ());
+			set => Map.put (JavaConvert.ToJava (key), JavaConvert.ToJava (value));
+		}
+
+		public ICollection<K> Keys => Snapshot ().Keys;
+		public ICollection<V> Values => Snapshot ().Values;
+		public int Count => Map.size ();
+		public bool IsReadOnly => false;
+		public void Add (K key, V value) => this [key] = value;
+		public void Add (KeyValuePair<K, V> item) => this [item.Key] = item.Value;
+		public void Clear () => Map.clear ();
+		public bool ContainsKey (K key) => Map.containsKey (JavaConvert.ToJava (key));
+		public bool Contains (KeyValuePair<K, V> item) => ((ICollection<KeyValuePair<K, V>>) Snapshot ()).Contains (item);
+		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex) => ((ICollection<KeyValuePair<K, V>>) Snapshot ()).CopyTo (array, arrayIndex);
+		public bool Remove (K key) => ContainsKey (key) && Map.remove (JavaConvert.ToJava (key)) is var _;
+		public bool Remove (KeyValuePair<K, V> item) => Contains (item) && Remove (item.Key);
+
+		public bool TryGetValue (K key, out V value)
+		{
+			bool found = ContainsKey (key);
+			value = found ? (V) JavaConvert.FromJava (Map.get (JavaConvert.ToJava (key)), typeof (V)) : default;
+			return found;
+		}
+
+		public IEnumerator<KeyValuePair<K, V>> GetEnumerator () => Snapshot ().GetEnumerator ();
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+
+		public static IDictionary<K, V> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			handle == IntPtr.Zero ? null : new JavaDictionary<K, V> (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (IDictionary<K, V> dictionary)
+		{
+			if (dictionary == null)
+				return IntPtr.Zero;
+			if (dictionary is IJavaObject peer)
+				return peer.Handle;
+			var map = new java.util.HashMap ();
+			foreach (var entry in dictionary)
+				map.put (JavaConvert.ToJava (entry.Key), JavaConvert.ToJava (entry.Value));
+			return Jni.HandleOf (map);
+		}
+	}
+}
+
+namespace Android.Runtime {
+
+	public class JavaList<T> : Java.Lang.Object, IList<T> {
+		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		java.util.List Items => (java.util.List) Jni.ObjectOf (Handle);
+
+		public T this [int index] {
+			get => (T) JavaConvert.FromJava (Items.get (index), typeof (T));
+			set => Items.set (index, JavaConvert.ToJava (value));
+		}
+
+		public int Count => Items.size ();
+		public bool IsReadOnly => false;
+		public void Add (T item) => Items.add (JavaConvert.ToJava (item));
+		public void Clear () => Items.clear ();
+		public bool Contains (T item) => Items.contains (JavaConvert.ToJava (item));
+		public int IndexOf (T item) => Array.IndexOf (Items.toArray (), JavaConvert.ToJava (item));
+		public void Insert (int index, T item) => Items.add (index, JavaConvert.ToJava (item));
+		public bool Remove (T item) => Items.remove (JavaConvert.ToJava (item));
+		public void RemoveAt (int index) => Items.remove (Items.get (index));
+
+		public void CopyTo (T[] array, int arrayIndex)
+		{
+			foreach (var item in this)
+				array [arrayIndex++] = item;
+		}
+
+		public IEnumerator<T> GetEnumerator () => Items.toArray ().Select (e => (T) JavaConvert.FromJava (e, typeof (T))).ToList ().GetEnumerator ();
+		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
+
+		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+			handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
+
+		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaCollection<T>.ToLocalJniHandle (items);
+	}
+}
