@@ -150,3 +150,103 @@ namespace com.applovin.impl.mediation {
 		public string getString (string key, string defaultValue) => values.get (key) as string ?? defaultValue;
 	}
 }
+
+namespace com.applovin.impl.mediation {
+
+	using com.applovin.mediation;
+
+	// A network's adapter written in Java: it answers loads from its config and shows what it loaded.
+	public class NetworkAdapter : java.lang.Object, AppLovinMediationAdapter {
+		readonly string version;
+		readonly java.util.ArrayList prepared = new java.util.ArrayList ();
+		AppLovinMediationAdapterConfig config;
+		com.applovin.sdk.AppLovinSdk sdk;
+		android.app.Activity activity;
+		AppLovinMediationLoadListener pending;
+		AppLovinMediatedAdInfo loaded;
+
+		public NetworkAdapter (string version)
+		{
+			this.version = version;
+		}
+
+		public AppLovinMediationAdapterConfig getConfig () => config;
+		public com.applovin.sdk.AppLovinSdk getSdk () => sdk;
+		public android.app.Activity getActivity () => activity;
+		public java.util.List getPrepared () => prepared;
+
+		public void initialize (AppLovinMediationAdapterConfig config, com.applovin.sdk.AppLovinSdk sdk, android.app.Activity activity)
+		{
+			this.config = config;
+			this.sdk = sdk;
+			this.activity = activity;
+		}
+
+		public string getVersion () => version;
+		public bool isReady () => loaded != null;
+
+		public void loadInterstitialAd (AppLovinMediationAdapterConfig config, android.content.Context context, AppLovinMediationLoadListener listener) => load (config, listener);
+		public void loadIncentivizedAd (AppLovinMediationAdapterConfig config, android.content.Context context, AppLovinMediationLoadListener listener) => load (config, listener);
+
+		void load (AppLovinMediationAdapterConfig config, AppLovinMediationLoadListener listener)
+		{
+			pending = null;
+			if (config.getInt ("delay_ms", 0) > 0)
+				pending = listener;
+			else if (config.getBoolean ("fill"))
+				listener.adLoaded (loaded = new AppLovinMediatedAdInfo (config.getString ("zone_id", null)));
+			else
+				listener.failedToLoadAd (AppLovinMediationErrorCode.NETWORK_NO_FILL);
+		}
+
+		public void prepareInterstitialAd (AppLovinMediationAdapterConfig config, android.content.Context context) => prepared.add ("interstitial");
+		public void prepareIncentivizedAd (AppLovinMediationAdapterConfig config, android.content.Context context) => prepared.add ("incentivized");
+		public void processInterstitialAdLoadTimeout () => timeout ();
+		public void processIncentivizedAdLoadTimeout () => timeout ();
+
+		void timeout ()
+		{
+			pending?.failedToLoadAd (AppLovinMediationErrorCode.NETWORK_TIMEOUT);
+			pending = null;
+		}
+
+		public void showInterstitialAd (AppLovinMediatedAdInfo adInfo, AppLovinMediationAdapterConfig config, android.app.Activity activity, AppLovinMediationDisplayListener listener) =>
+			show (adInfo, config, listener, false);
+
+		public void showIncentivizedAd (AppLovinMediatedAdInfo adInfo, AppLovinMediationAdapterConfig config, android.app.Activity activity, AppLovinMediationDisplayListener listener) =>
+			show (adInfo, config, listener, true);
+
+		void show (AppLovinMediatedAdInfo adInfo, AppLovinMediationAdapterConfig config, AppLovinMediationDisplayListener listener, bool rewarded)
+		{
+			if (loaded == null) {
+				listener.failedToDisplayAd (adInfo, AppLovinMediationErrorCode.NETWORK_AD_NOT_READY);
+				return;
+			}
+			loaded = null;
+			listener.adDisplayed (adInfo);
+			listener.adClicked (adInfo);
+			if (rewarded) {
+				var reward = new java.util.HashMap ();
+				reward.put ("currency", config.getString ("currency", "coins"));
+				reward.put ("amount", config.getInt ("amount", 1).ToString ());
+				listener.rewardVerified (adInfo, reward);
+			}
+			listener.adHidden (adInfo);
+		}
+	}
+
+	// A mediation service other than the library's own: it reports what it was made with.
+	public class MediationServiceRecord : java.lang.Object, com.applovin.sdk.AppLovinMediationService {
+		readonly java.util.Collection adapterInfo;
+		readonly AppLovinMediationAdapterStats lastAdapterStats;
+
+		public MediationServiceRecord (java.util.Collection adapterInfo, AppLovinMediationAdapterStats lastAdapterStats)
+		{
+			this.adapterInfo = adapterInfo;
+			this.lastAdapterStats = lastAdapterStats;
+		}
+
+		public java.util.Collection getAdapterInfo () => adapterInfo;
+		public AppLovinMediationAdapterStats getLastAdapterStats () => lastAdapterStats;
+	}
+}
