@@ -13,7 +13,25 @@ namespace Android.Content {
 
 	[Register ("android/content/Intent", DoNotGenerateAcw=true)]
 	public class Intent : Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("android/content/Intent", typeof (Intent));
+
+		public override JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
 		protected Intent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe Intent (string action) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			IntPtr native_action = JNIEnv.NewString (action);
+			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
+			__args [0] = new JniArgumentValue (native_action);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;)V", GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;)V", this, __args);
+			JNIEnv.DeleteLocalRef (native_action);
+		}
 	}
 }
 

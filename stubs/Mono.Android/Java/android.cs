@@ -3,6 +3,19 @@
 namespace android.content {
 
 	public class Context : java.lang.Object {}
+
+	public class Intent : java.lang.Object {
+		readonly string action;
+
+		public Intent (string action)
+		{
+			this.action = action;
+		}
+
+		public string getAction () => action;
+
+		public override string toString () => "Intent { act=" + action + " }";
+	}
 }
 
 namespace android.app {

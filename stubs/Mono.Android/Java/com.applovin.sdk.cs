@@ -54,3 +54,130 @@ namespace com.applovin.sdk {
 		com.applovin.mediation.AppLovinMediationAdapterStats getLastAdapterStats ();
 	}
 }
+
+namespace com.applovin.sdk {
+
+	public class AppLovinAdSize : java.lang.Object {
+		public static readonly AppLovinAdSize BANNER = new AppLovinAdSize ("BANNER");
+		public static readonly AppLovinAdSize MREC = new AppLovinAdSize ("MREC");
+		public static readonly AppLovinAdSize INTERSTITIAL = new AppLovinAdSize ("INTERSTITIAL");
+
+		readonly string label;
+
+		public AppLovinAdSize (string label)
+		{
+			this.label = label;
+		}
+
+		public override string toString () => label;
+	}
+
+	public class AppLovinAdType : java.lang.Object {
+		public static readonly AppLovinAdType REGULAR = new AppLovinAdType ("REGULAR");
+		public static readonly AppLovinAdType INCENTIVIZED = new AppLovinAdType ("INCENTIVIZED");
+
+		readonly string label;
+
+		public AppLovinAdType (string label)
+		{
+			this.label = label;
+		}
+
+		public override string toString () => label;
+	}
+
+	public interface AppLovinAd {
+		long getAdIdNumber ();
+		bool isVideoAd ();
+		AppLovinAdSize getSize ();
+		AppLovinAdType getType ();
+		string getZoneId ();
+		string getAdValue (string key);
+	}
+
+	public interface AppLovinAdLoadListener {
+		void adReceived (AppLovinAd ad);
+		void failedToReceiveAd (int errorCode);
+	}
+
+	public interface AppLovinAdClickListener {
+		void adClicked (AppLovinAd ad);
+	}
+
+	public interface AppLovinAdUpdateListener {
+		void adUpdated (AppLovinAd ad);
+	}
+
+	public interface AppLovinAdDisplayListener {}
+
+	public interface AppLovinAdVideoPlaybackListener {}
+
+	public interface AppLovinEventService {
+		void trackEvent (string name);
+		void trackEvent (string name, java.util.Map parameters);
+		void trackCheckout (string transactionId, java.util.Map parameters);
+		void trackInAppPurchase (android.content.Intent purchaseIntent, java.util.Map parameters);
+	}
+}
+
+namespace com.applovin.impl.sdk {
+
+	using com.applovin.sdk;
+
+	public class AppLovinAdImpl : java.lang.Object, AppLovinAd {
+		readonly long adIdNumber;
+		readonly bool videoAd;
+		readonly AppLovinAdSize size;
+		readonly AppLovinAdType type;
+		readonly string zoneId;
+		readonly java.util.Map values;
+
+		public AppLovinAdImpl (long adIdNumber, bool videoAd, AppLovinAdSize size, AppLovinAdType type, string zoneId, java.util.Map values)
+		{
+			this.adIdNumber = adIdNumber;
+			this.videoAd = videoAd;
+			this.size = size;
+			this.type = type;
+			this.zoneId = zoneId;
+			this.values = values;
+		}
+
+		public long getAdIdNumber () => adIdNumber;
+		public bool isVideoAd () => videoAd;
+		public AppLovinAdSize getSize () => size;
+		public AppLovinAdType getType () => type;
+		public string getZoneId () => zoneId;
+		public string getAdValue (string key) => values.get (key) as string;
+	}
+
+	// Keeps, in order, each event it was given.
+	public class EventServiceImpl : java.lang.Object, AppLovinEventService {
+		readonly java.util.ArrayList events = new java.util.ArrayList ();
+
+		public java.util.List getEvents () => events;
+
+		public void trackEvent (string name) => events.add (new Event ("event", name, null));
+		public void trackEvent (string name, java.util.Map parameters) => events.add (new Event ("event", name, parameters));
+		public void trackCheckout (string transactionId, java.util.Map parameters) => events.add (new Event ("checkout", transactionId, parameters));
+		public void trackInAppPurchase (android.content.Intent purchaseIntent, java.util.Map parameters) => events.add (new Event ("purchase", purchaseIntent, parameters));
+
+		public class Event : java.lang.Object {
+			readonly string kind;
+			readonly object subject;
+			readonly java.util.Map parameters;
+
+			public Event (string kind, object subject, java.util.Map parameters)
+			{
+				this.kind = kind;
+				this.subject = subject;
+				this.parameters = parameters;
+			}
+
+			public string getKind () => kind;
+			public object getSubject () => subject;
+			public java.util.Map getParameters () => parameters;
+
+			public override string toString () => kind + " " + subject + " " + (parameters == null ? "null" : parameters.ToString ());
+		}
+	}
+}

@@ -1,0 +1,85 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Applovin.Sdk {
+
+	[global::Android.Runtime.Register ("com/applovin/sdk/AppLovinAdClickListener", DoNotGenerateAcw=true)]
+	internal class IAppLovinAdClickListenerInvoker : global::Java.Lang.Object, IAppLovinAdClickListener {
+
+		static IntPtr java_class_ref {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		IntPtr class_ref;
+
+		public static new global::Com.Applovin.Sdk.IAppLovinAdClickListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Applovin.Sdk.IAppLovinAdClickListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.applovin.sdk.AppLovinAdClickListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IAppLovinAdClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		static Delegate cb_adClicked_Lcom_applovin_sdk_AppLovinAd_;
+#pragma warning disable 0169
+		static Delegate GetAdClicked_Lcom_applovin_sdk_AppLovinAd_Handler ()
+		{
+			if (cb_adClicked_Lcom_applovin_sdk_AppLovinAd_ == null)
+				cb_adClicked_Lcom_applovin_sdk_AppLovinAd_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_AdClicked_Lcom_applovin_sdk_AppLovinAd_);
+			return cb_adClicked_Lcom_applovin_sdk_AppLovinAd_;
+		}
+
+		static void n_AdClicked_Lcom_applovin_sdk_AppLovinAd_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Applovin.Sdk.IAppLovinAdClickListener __this = global::Java.Lang.Object.GetObject<global::Com.Applovin.Sdk.IAppLovinAdClickListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Applovin.Sdk.IAppLovinAd p0 = global::Java.Lang.Object.GetObject<global::Com.Applovin.Sdk.IAppLovinAd> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.AdClicked (p0);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_adClicked_Lcom_applovin_sdk_AppLovinAd_;
+		public unsafe void AdClicked (global::Com.Applovin.Sdk.IAppLovinAd p0)
+		{
+			if (id_adClicked_Lcom_applovin_sdk_AppLovinAd_ == IntPtr.Zero)
+				id_adClicked_Lcom_applovin_sdk_AppLovinAd_ = JNIEnv.GetMethodID (class_ref, "adClicked", "(Lcom/applovin/sdk/AppLovinAd;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod  (Handle, id_adClicked_Lcom_applovin_sdk_AppLovinAd_, __args);
+		}
+
+		internal static readonly JniPeerMembers _members = new JniPeerMembers ("com/applovin/sdk/AppLovinAdClickListener", typeof (IAppLovinAdClickListenerInvoker));
+	}
+}
