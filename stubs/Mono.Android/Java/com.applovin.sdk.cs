@@ -181,3 +181,8 @@ namespace com.applovin.impl.sdk {
 		}
 	}
 }
+
+namespace com.applovin.sdk {
+
+	public interface AppLovinPostbackListener {}
+}
