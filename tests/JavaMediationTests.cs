@@ -35,13 +35,8 @@ namespace IronSourceAppLovinAdapter.Tests {
 	}
 
 	public class JavaMediationTests {
-		static IAppLovinMediationAdapterConfig Config (params (string, object)[] values)
-		{
-			var map = new java.util.HashMap ();
-			foreach (var (key, value) in values)
-				map.put (key, value);
-			return Wrap<IAppLovinMediationAdapterConfig> (new com.applovin.impl.mediation.MediationAdapterConfig (map));
-		}
+		static IAppLovinMediationAdapterConfig Config (params (string, object)[] values) =>
+			Wrap<IAppLovinMediationAdapterConfig> (MediationTests.Config (values));
 
 		[Fact]
 		public void CSharpDrivesAJavaAdapterThroughItsInvoker ()
@@ -110,9 +105,7 @@ namespace IronSourceAppLovinAdapter.Tests {
 		public void TheMediationServiceIsReadThroughItsInterface ()
 		{
 			var impl = new com.applovin.impl.sdk.MediationServiceImpl ();
-			var values = new java.util.HashMap ();
-			values.put ("zone_id", "Z2");
-			var javaConfig = new com.applovin.impl.mediation.MediationAdapterConfig (values);
+			var javaConfig = MediationTests.Config (("zone_id", "Z2"));
 			impl.initializeAdapter ("java", new com.applovin.impl.mediation.NetworkAdapter ("3.4.5"), javaConfig, new com.applovin.sdk.AppLovinSdk ("key"), new android.app.Activity ());
 			impl.loadInterstitialAd ("java", javaConfig, new android.app.Activity ());
 			var infos = new java.util.ArrayList ();

@@ -79,7 +79,7 @@ namespace IronSourceAppLovinAdapter.Tests {
 	public class MediationTests {
 		const string InitializeSignature = "(Ljava/lang/String;Lcom/applovin/mediation/AppLovinMediationAdapter;Lcom/applovin/mediation/AppLovinMediationAdapterConfig;Lcom/applovin/sdk/AppLovinSdk;Landroid/app/Activity;)V";
 
-		static com.applovin.impl.mediation.MediationAdapterConfig Config (params (string, object)[] values)
+		internal static com.applovin.impl.mediation.MediationAdapterConfig Config (params (string, object)[] values)
 		{
 			var map = new java.util.HashMap ();
 			foreach (var (key, value) in values)

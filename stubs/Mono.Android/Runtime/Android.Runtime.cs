@@ -204,8 +204,15 @@ namespace Android.Runtime {
 		public bool ContainsKey (K key) => Map.containsKey (JavaConvert.ToJava (key));
 		public bool Contains (KeyValuePair<K, V> item) => ((ICollection<KeyValuePair<K, V>>) Snapshot ()).Contains (item);
 		public void CopyTo (KeyValuePair<K, V>[] array, int arrayIndex) => ((ICollection<KeyValuePair<K, V>>) Snapshot ()).CopyTo (array, arrayIndex);
-		public bool Remove (K key) => ContainsKey (key) && Map.remove (JavaConvert.ToJava (key)) is var _;
 		public bool Remove (KeyValuePair<K, V> item) => Contains (item) && Remove (item.Key);
+
+		public bool Remove (K key)
+		{
+			if (!ContainsKey (key))
+				return false;
+			Map.remove (JavaConvert.ToJava (key));
+			return true;
+		}
 
 		public bool TryGetValue (K key, out V value)
 		{
@@ -236,7 +243,7 @@ namespace Android.Runtime {
 
 namespace Android.Runtime {
 
-	public class JavaList<T> : Java.Lang.Object, IList<T> {
+	public class JavaList<T> : JavaCollection<T>, IList<T> {
 		public JavaList (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
 		java.util.List Items => (java.util.List) Jni.ObjectOf (Handle);
@@ -246,26 +253,11 @@ namespace Android.Runtime {
 			set => Items.set (index, JavaConvert.ToJava (value));
 		}
 
-		public int Count => Items.size ();
-		public bool IsReadOnly => false;
-		public void Add (T item) => Items.add (JavaConvert.ToJava (item));
-		public void Clear () => Items.clear ();
-		public bool Contains (T item) => Items.contains (JavaConvert.ToJava (item));
 		public int IndexOf (T item) => Array.IndexOf (Items.toArray (), JavaConvert.ToJava (item));
 		public void Insert (int index, T item) => Items.add (index, JavaConvert.ToJava (item));
-		public bool Remove (T item) => Items.remove (JavaConvert.ToJava (item));
 		public void RemoveAt (int index) => Items.remove (Items.get (index));
 
-		public void CopyTo (T[] array, int arrayIndex)
-		{
-			foreach (var item in this)
-				array [arrayIndex++] = item;
-		}
-
-		public IEnumerator<T> GetEnumerator () => Items.toArray ().Select (e => (T) JavaConvert.FromJava (e, typeof (T))).ToList ().GetEnumerator ();
-		IEnumerator IEnumerable.GetEnumerator () => GetEnumerator ();
-
-		public static IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
+		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
 
 		public static IntPtr ToLocalJniHandle (IList<T> items) => JavaCollection<T>.ToLocalJniHandle (items);
