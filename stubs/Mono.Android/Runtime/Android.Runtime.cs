@@ -94,7 +94,6 @@ namespace Android.Runtime {
 		public static void CallVoidMethod (IntPtr self, IntPtr method, JValue* args) => Call (self, method, args);
 		public static bool CallBooleanMethod (IntPtr self, IntPtr method) => (bool) Call (self, method, null);
 		public static bool CallBooleanMethod (IntPtr self, IntPtr method, JValue* args) => (bool) Call (self, method, args);
-		public static int CallIntMethod (IntPtr self, IntPtr method) => (int) Call (self, method, null);
 		public static int CallIntMethod (IntPtr self, IntPtr method, JValue* args) => (int) Call (self, method, args);
 		public static long CallLongMethod (IntPtr self, IntPtr method) => (long) Call (self, method, null);
 		public static long CallLongMethod (IntPtr self, IntPtr method, JValue* args) => (long) Call (self, method, args);

@@ -92,7 +92,6 @@ namespace Java.Interop {
 
 			public void InvokeVirtualVoidMethod (string id, IJavaObject self, JniArgumentValue* args) => Invoke (id, self, args);
 			public bool InvokeVirtualBooleanMethod (string id, IJavaObject self, JniArgumentValue* args) => (bool) Invoke (id, self, args);
-			public int InvokeVirtualInt32Method (string id, IJavaObject self, JniArgumentValue* args) => (int) Invoke (id, self, args);
 			public int InvokeAbstractInt32Method (string id, IJavaObject self, JniArgumentValue* args) => (int) Invoke (id, self, args);
 			public long InvokeVirtualInt64Method (string id, IJavaObject self, JniArgumentValue* args) => (long) Invoke (id, self, args);
 			public JniObjectReference InvokeVirtualObjectMethod (string id, IJavaObject self, JniArgumentValue* args) => new JniObjectReference (Jni.HandleOf (Invoke (id, self, args)));
