@@ -57,6 +57,7 @@ namespace Android.Runtime {
 		static readonly List<object> objects = new List<object> ();
 		static readonly Dictionary<object, IntPtr> handles = new Dictionary<object, IntPtr> (ReferenceEqualityComparer.Instance);
 		static readonly Dictionary<IntPtr, Java.Lang.Object> peers = new Dictionary<IntPtr, Java.Lang.Object> ();
+		static readonly ConcurrentDictionary<Type, bool> bound = new ConcurrentDictionary<Type, bool> ();
 		static readonly ConcurrentDictionary<object, JavaClass> classes = new ConcurrentDictionary<object, JavaClass> ();
 		static readonly ConcurrentDictionary<(Type, string, string, bool), MethodBase> javaMembers = new ConcurrentDictionary<(Type, string, string, bool), MethodBase> ();
 		static readonly ConcurrentDictionary<(Type, string, string), Tuple<string, Type>> managedTargets = new ConcurrentDictionary<(Type, string, string), Tuple<string, Type>> ();
@@ -104,17 +105,15 @@ namespace Android.Runtime {
 				return peers.TryGetValue (handle, out var peer) ? peer : null;
 		}
 
-		static bool HasManagedPeer (IntPtr handle)
+		// The peer of a managed class that has a Java object of its own, else null.
+		static Java.Lang.Object ManagedPeerOf (IntPtr handle)
 		{
 			var peer = PeerOf (handle);
-			return peer != null && !IsBound (peer.GetType ());
+			return peer != null && !IsBound (peer.GetType ()) ? peer : null;
 		}
 
-		public static bool IsBound (Type type)
-		{
-			var register = type.GetCustomAttribute<RegisterAttribute> (false);
-			return register != null && register.DoNotGenerateAcw;
-		}
+		public static bool IsBound (Type type) =>
+			bound.GetOrAdd (type, t => t.GetCustomAttribute<RegisterAttribute> (false)?.DoNotGenerateAcw == true);
 
 		// Names and signatures.
 
@@ -194,8 +193,8 @@ namespace Android.Runtime {
 		public static JavaClass ClassOf (IntPtr handle)
 		{
 			var value = ObjectOf (handle);
-			var peer = PeerOf (handle);
-			if (peer != null && !IsBound (peer.GetType ()))
+			var peer = ManagedPeerOf (handle);
+			if (peer != null)
 				return classes.GetOrAdd (peer.GetType (), t => new JavaClass (JavaName ((Type) t), value.GetType (), (Type) t));
 			return ClassOfType (value.GetType ());
 		}
@@ -205,8 +204,8 @@ namespace Android.Runtime {
 			var value = ObjectOf (handle);
 			if (javaClass.ManagedType == null && javaClass.JavaType.IsInstanceOfType (value))
 				return true;
-			var peer = PeerOf (handle);
-			if (peer == null || IsBound (peer.GetType ()))
+			var peer = ManagedPeerOf (handle);
+			if (peer == null)
 				return false;
 			if (javaClass.ManagedType != null)
 				return javaClass.ManagedType.IsInstanceOfType (peer);
@@ -251,7 +250,7 @@ namespace Android.Runtime {
 		{
 			if (value == null || type == typeof (void))
 				return null;
-			if (type.IsInterface && (!type.IsInstanceOfType (value) || HasManagedPeer (HandleOf (value)))) {
+			if (type.IsInterface && (!type.IsInstanceOfType (value) || ManagedPeerOf (HandleOf (value)) != null)) {
 				var proxy = (JavaProxy) DispatchProxy.Create (type, typeof (JavaProxy));
 				proxy.Target = HandleOf (value);
 				return proxy;
@@ -284,8 +283,8 @@ namespace Android.Runtime {
 		{
 			if (handle == IntPtr.Zero)
 				throw new java.lang.NullPointerException (name + signature);
-			var peer = PeerOf (handle);
-			if (peer != null && !IsBound (peer.GetType ())) {
+			var peer = ManagedPeerOf (handle);
+			if (peer != null) {
 				var target = ManagedTarget (peer.GetType (), name, signature);
 				if (target != null)
 					return CallHandler (target, handle, signature, args);
