@@ -79,6 +79,15 @@ namespace IronSourceAppLovinAdapter.Tests {
 			adapter.LoadInterstitialAd (Config (("delay_ms", 100)), activity, loads);
 			adapter.ProcessInterstitialAdLoadTimeout ();
 			Assert.Equal (new [] { AppLovinMediationErrorCode.NetworkNoFill, AppLovinMediationErrorCode.NetworkTimeout, AppLovinMediationErrorCode.NetworkTimeout }, loads.Got);
+
+			var interstitialLoads = new LoadListener ();
+			adapter.LoadIncentivizedAd (Config (("delay_ms", 100)), activity, loads);
+			adapter.LoadInterstitialAd (Config (("delay_ms", 100)), activity, interstitialLoads);
+			adapter.ProcessIncentivizedAdLoadTimeout ();
+			Assert.Equal (4, loads.Got.Count);
+			Assert.Empty (interstitialLoads.Got);
+			adapter.ProcessInterstitialAdLoadTimeout ();
+			Assert.Same (AppLovinMediationErrorCode.NetworkTimeout, Assert.Single (interstitialLoads.Got));
 		}
 
 		[Fact]
@@ -121,6 +130,8 @@ namespace IronSourceAppLovinAdapter.Tests {
 				Assert.Same (java.getLastAdapterStats (), JavaSide (service.LastAdapterStats));
 			}
 			Assert.Equal ("AppLovinMediationAdapterStats[adapter=other, loaded=AppLovinMediatedAdInfo[zoneId=Z3]]", Wrap<IAppLovinMediationService> (record).LastAdapterStats.ToString ());
+			impl.initializeAdapter ("java", new com.applovin.impl.mediation.NetworkAdapter ("3.5.0"), javaConfig, new com.applovin.sdk.AppLovinSdk ("key"), new android.app.Activity ());
+			Assert.Equal ("AppLovinMediationAdapterInfo[name=java, version=3.5.0]", Assert.Single (Wrap<IAppLovinMediationService> (impl).AdapterInfo).ToString ());
 		}
 	}
 }

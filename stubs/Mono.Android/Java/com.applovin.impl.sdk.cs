@@ -24,6 +24,9 @@ namespace com.applovin.impl.sdk {
 		{
 			adapter.initialize (config, sdk, activity);
 			adapters [name] = adapter;
+			foreach (AppLovinMediationAdapterInfo info in adapterInfo.toArray ())
+				if (info.getName () == name)
+					adapterInfo.remove (info);
 			adapterInfo.add (new AppLovinMediationAdapterInfo (name, adapter.getVersion ()));
 		}
 

@@ -162,7 +162,7 @@ namespace com.applovin.impl.mediation {
 		AppLovinMediationAdapterConfig config;
 		com.applovin.sdk.AppLovinSdk sdk;
 		android.app.Activity activity;
-		AppLovinMediationLoadListener pending;
+		AppLovinMediationLoadListener pendingInterstitial, pendingIncentivized;
 		AppLovinMediatedAdInfo loaded;
 
 		public NetworkAdapter (string version)
@@ -185,10 +185,10 @@ namespace com.applovin.impl.mediation {
 		public string getVersion () => version;
 		public bool isReady () => loaded != null;
 
-		public void loadInterstitialAd (AppLovinMediationAdapterConfig config, android.content.Context context, AppLovinMediationLoadListener listener) => load (config, listener);
-		public void loadIncentivizedAd (AppLovinMediationAdapterConfig config, android.content.Context context, AppLovinMediationLoadListener listener) => load (config, listener);
+		public void loadInterstitialAd (AppLovinMediationAdapterConfig config, android.content.Context context, AppLovinMediationLoadListener listener) => load (config, listener, ref pendingInterstitial);
+		public void loadIncentivizedAd (AppLovinMediationAdapterConfig config, android.content.Context context, AppLovinMediationLoadListener listener) => load (config, listener, ref pendingIncentivized);
 
-		void load (AppLovinMediationAdapterConfig config, AppLovinMediationLoadListener listener)
+		void load (AppLovinMediationAdapterConfig config, AppLovinMediationLoadListener listener, ref AppLovinMediationLoadListener pending)
 		{
 			pending = null;
 			if (config.getInt ("delay_ms", 0) > 0)
@@ -201,10 +201,10 @@ namespace com.applovin.impl.mediation {
 
 		public void prepareInterstitialAd (AppLovinMediationAdapterConfig config, android.content.Context context) => prepared.add ("interstitial");
 		public void prepareIncentivizedAd (AppLovinMediationAdapterConfig config, android.content.Context context) => prepared.add ("incentivized");
-		public void processInterstitialAdLoadTimeout () => timeout ();
-		public void processIncentivizedAdLoadTimeout () => timeout ();
+		public void processInterstitialAdLoadTimeout () => timeout (ref pendingInterstitial);
+		public void processIncentivizedAdLoadTimeout () => timeout (ref pendingIncentivized);
 
-		void timeout ()
+		void timeout (ref AppLovinMediationLoadListener pending)
 		{
 			pending?.failedToLoadAd (AppLovinMediationErrorCode.NETWORK_TIMEOUT);
 			pending = null;

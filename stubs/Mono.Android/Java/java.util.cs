@@ -18,6 +18,7 @@ namespace java.util {
 		object get (int index);
 		object set (int index, object item);
 		void add (int index, object item);
+		object remove (int index);
 	}
 
 	public class ArrayList : java.lang.Object, List {
@@ -36,6 +37,13 @@ namespace java.util {
 		{
 			var old = items [index];
 			items [index] = item;
+			return old;
+		}
+
+		public object remove (int index)
+		{
+			var old = items [index];
+			items.RemoveAt (index);
 			return old;
 		}
 

@@ -254,7 +254,7 @@ namespace Android.Runtime {
 
 		public int IndexOf (T item) => Array.IndexOf (Items.toArray (), JavaConvert.ToJava (item));
 		public void Insert (int index, T item) => Items.add (index, JavaConvert.ToJava (item));
-		public void RemoveAt (int index) => Items.remove (Items.get (index));
+		public void RemoveAt (int index) => Items.remove (index);
 
 		public static new IList<T> FromJniHandle (IntPtr handle, JniHandleOwnership transfer) =>
 			handle == IntPtr.Zero ? null : new JavaList<T> (handle, transfer);
