@@ -54,10 +54,10 @@ namespace Com.Applovin.Adview {
 			const string __id = "(Landroid/content/Context;)V";
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			// A null context is passed to Java as null.
-			__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// Passing the runtime type lets a managed subclass get its own Java class instead of
 			// this one.
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			// The handle must be set before FinishCreateInstance so the Java constructor call is
 			// bound to this managed peer; the local reference is handed over and released here.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
@@ -74,7 +74,7 @@ namespace Com.Applovin.Adview {
 			const string __id = "(Lcom/applovin/sdk/AppLovinSdk;)V";
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
 			__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
 		}
@@ -84,7 +84,7 @@ namespace Com.Applovin.Adview {
 		{
 			const string __id = "create.(Landroid/content/Context;)Lcom/applovin/adview/AppLovinMediatedIncentivizedInterstitial;";
 			global::Java.Interop.JniArgumentValue* __args = stackalloc global::Java.Interop.JniArgumentValue [1];
-			__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__args [0] = new global::Java.Interop.JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			var __rm = _members.StaticMethods.InvokeObjectMethod (__id, __args);
 			// Takes ownership of the local reference; reuses an existing managed peer for that
 			// Java object if there is one.

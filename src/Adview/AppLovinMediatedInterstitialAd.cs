@@ -49,7 +49,7 @@ namespace Com.Applovin.Adview {
 			// The stack buffer lives only for this call; each slot carries the matching parameter,
 			// and null becomes a Java null.
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [2];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			// GetType() rather than this class, so a managed subclass gets an instance of its own
 			// generated Java type.
@@ -71,7 +71,7 @@ namespace Com.Applovin.Adview {
 				return;
 
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [3];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			__ps [2] = new JniArgumentValue (p2);
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/app/Activity;Landroid/util/AttributeSet;I)V", GetType (), __ps);
@@ -84,8 +84,8 @@ namespace Com.Applovin.Adview {
 		public static unsafe IAppLovinInterstitialAdDialog Create (global::Com.Applovin.Sdk.AppLovinSdk p0, global::Android.App.Activity p1)
 		{
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [2];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			// The key is the method name plus its JNI descriptor and must match the Java method
 			// exactly, or the lookup fails on first call.
 			var __rm = _members.StaticMethods.InvokeObjectMethod ("create.(Lcom/applovin/sdk/AppLovinSdk;Landroid/app/Activity;)Lcom/applovin/adview/AppLovinInterstitialAdDialog;", __ps);
@@ -99,7 +99,7 @@ namespace Com.Applovin.Adview {
 		public static unsafe bool IsAdReadyToDisplay (global::Android.App.Activity p0)
 		{
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [1];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// A Java boolean converts straight to bool, so no reference is left to release.
 			var __rm = _members.StaticMethods.InvokeBooleanMethod ("isAdReadyToDisplay.(Landroid/app/Activity;)Z", __ps);
 			return __rm;
@@ -145,7 +145,7 @@ namespace Com.Applovin.Adview {
 		public static unsafe void Show (global::Android.App.Activity p0)
 		{
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [1];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("show.(Landroid/app/Activity;)V", __ps);
 		}
 
@@ -154,8 +154,8 @@ namespace Com.Applovin.Adview {
 		public static unsafe void Show (global::Com.Applovin.Sdk.AppLovinSdk p0, global::Android.App.Activity p1)
 		{
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [2];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			_members.StaticMethods.InvokeVoidMethod ("show.(Lcom/applovin/sdk/AppLovinSdk;Landroid/app/Activity;)V", __ps);
 		}
 

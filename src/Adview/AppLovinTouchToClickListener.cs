@@ -34,7 +34,7 @@ namespace Com.Applovin.Adview {
 				return;
 
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [2];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
 			// A null context or click listener reaches the Java constructor as null.
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Landroid/view/View$OnClickListener;)V", GetType (), __ps);
@@ -79,8 +79,8 @@ namespace Com.Applovin.Adview {
 		public virtual unsafe bool OnTouch (global::Android.Views.View p0, global::Android.Views.MotionEvent p1)
 		{
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [2];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTouch.(Landroid/view/View;Landroid/view/MotionEvent;)Z", this, __ps);
 			return __rm;
 		}

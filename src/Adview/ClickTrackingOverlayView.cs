@@ -35,8 +35,8 @@ namespace Com.Applovin.Adview {
 				return;
 
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [2];
-			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
+			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
 			// GetType() lets a managed subclass get its own generated Java type; a null context or
 			// SDK reaches Java as null.
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;Lcom/applovin/sdk/AppLovinSdk;)V", GetType (), __ps);

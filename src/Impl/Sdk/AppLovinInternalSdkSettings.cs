@@ -40,7 +40,7 @@ namespace Com.Applovin.Impl.Sdk {
 			JniArgumentValue* __args = stackalloc JniArgumentValue [1];
 			// A null context is passed to Java as a null reference instead of failing here.
 			__args [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
-			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", ((object) this).GetType (), __args);
+			var __r = _members.InstanceMethods.StartCreateInstance ("(Landroid/content/Context;)V", GetType (), __args);
 			// Takes over the new local reference before the Java constructor runs, so the wrapper
 			// is attached to its Java object before FinishCreateInstance.
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);

@@ -11,7 +11,7 @@ namespace Com.Applovin.Impl.Sdk {
 	public class MediationServiceImpl : global::Java.Lang.Object, global::Com.Applovin.Sdk.IAppLovinMediationService {
 
 		[global::Android.Runtime.Register ("TAG")]
-		public const string Tag = (string) "MediationServiceImpl";
+		public const string Tag = "MediationServiceImpl";
 
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/applovin/impl/sdk/MediationServiceImpl", typeof (MediationServiceImpl));
 
