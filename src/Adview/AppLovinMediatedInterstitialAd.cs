@@ -101,8 +101,7 @@ namespace Com.Applovin.Adview {
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [1];
 			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			// A Java boolean converts straight to bool, so no reference is left to release.
-			var __rm = _members.StaticMethods.InvokeBooleanMethod ("isAdReadyToDisplay.(Landroid/app/Activity;)Z", __ps);
-			return __rm;
+			return _members.StaticMethods.InvokeBooleanMethod ("isAdReadyToDisplay.(Landroid/app/Activity;)Z", __ps);
 		}
 
 #pragma warning disable 0169

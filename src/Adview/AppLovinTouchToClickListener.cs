@@ -70,8 +70,7 @@ namespace Com.Applovin.Adview {
 			// the references.
 			global::Android.Views.View p0 = global::Java.Lang.Object.GetObject<global::Android.Views.View> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Android.Views.MotionEvent p1 = global::Java.Lang.Object.GetObject<global::Android.Views.MotionEvent> (native_p1, JniHandleOwnership.DoNotTransfer);
-			bool __ret = __this.OnTouch (p0, p1);
-			return __ret;
+			return __this.OnTouch (p0, p1);
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.applovin.adview']/class[@name='AppLovinTouchToClickListener']/method[@name='onTouch' and count(parameter)=2 and parameter[1][@type='android.view.View'] and parameter[2][@type='android.view.MotionEvent']]"
@@ -81,8 +80,7 @@ namespace Com.Applovin.Adview {
 			JniArgumentValue* __ps = stackalloc JniArgumentValue [2];
 			__ps [0] = new JniArgumentValue (p0 == null ? IntPtr.Zero : p0.Handle);
 			__ps [1] = new JniArgumentValue (p1 == null ? IntPtr.Zero : p1.Handle);
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTouch.(Landroid/view/View;Landroid/view/MotionEvent;)Z", this, __ps);
-			return __rm;
+			return _members.InstanceMethods.InvokeVirtualBooleanMethod ("onTouch.(Landroid/view/View;Landroid/view/MotionEvent;)Z", this, __ps);
 		}
 
 		/// <summary>

@@ -181,8 +181,7 @@ namespace Com.Applovin.Mediation
                 try {
                     // Calls getErrorCode through JNI on every read. The number is not cached on
                     // the managed side, so each read crosses into Java.
-                    var __rm = _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
-                    return __rm;
+                    return _members.InstanceMethods.InvokeAbstractInt32Method (__id, this, null);
                 } finally {
                 }
             }

@@ -251,8 +251,7 @@ namespace Com.Applovin.Sdk
 			get {
 				const string __id = "getBannerAdRefreshSeconds.()J";
 				try {
-					long __rm = _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualInt64Method (__id, this, null);
 				} finally {
 				}
 			}
@@ -290,8 +289,7 @@ namespace Com.Applovin.Sdk
 			get {
 				const string __id = "isVerboseLoggingEnabled.()Z";
 				try {
-					bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -332,8 +330,7 @@ namespace Com.Applovin.Sdk
 			get {
 				const string __id = "isMuted.()Z";
 				try {
-					bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
@@ -383,8 +380,7 @@ namespace Com.Applovin.Sdk
 			get {
 				const string __id = "isTestAdsEnabled.()Z";
 				try {
-					bool __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
-					return __rm;
+					return _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, null);
 				} finally {
 				}
 			}
