@@ -85,11 +85,11 @@ namespace IronSourceAppLovinAdapter.Tests {
 			var clicks = new ClickListener ();
 			var touch = new AppLovinTouchToClickListener (activity, clicks);
 			var view = new View (activity);
-			Assert.True (touch.OnTouch (view, MotionEvent.Obtain (10, 10, 0, 5f, 5f, 0)));
+			Assert.True (touch.OnTouch (view, MotionEvent.Obtain (10, 10, android.view.MotionEvent.ACTION_DOWN, 5f, 5f, 0)));
 			Assert.Empty (clicks.Clicked);
-			Assert.True (touch.OnTouch (view, MotionEvent.Obtain (10, 60, 1, 5f, 6f, 0)));
+			Assert.True (touch.OnTouch (view, MotionEvent.Obtain (10, 60, android.view.MotionEvent.ACTION_UP, 5f, 6f, 0)));
 			Assert.Same (view, Assert.Single (clicks.Clicked));
-			Assert.False (touch.OnTouch (view, MotionEvent.Obtain (70, 80, 1, 5f, 6f, 0)));
+			Assert.False (touch.OnTouch (view, MotionEvent.Obtain (70, 80, android.view.MotionEvent.ACTION_UP, 5f, 6f, 0)));
 			Assert.Single (clicks.Clicked);
 		}
 
